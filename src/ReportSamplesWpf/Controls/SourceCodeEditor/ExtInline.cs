@@ -1,0 +1,22 @@
+using System.Windows;
+using System.Windows.Documents;
+
+namespace DemosBrowser.Controls.SourceCodeEditor
+{
+	public static class ExtInline
+	{
+		public static Paragraph GetParagraph(this Inline inline)
+		{
+			var parent = inline.Parent;
+			while (parent != null)
+			{
+				var p = parent as Paragraph;
+				if (p != null) return p;
+				var element = parent as FrameworkContentElement;
+				parent = element != null ? element.Parent : null;
+			}
+
+			return null;
+		}
+	}
+}
