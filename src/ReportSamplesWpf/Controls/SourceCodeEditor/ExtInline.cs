@@ -12,8 +12,7 @@ namespace DemosBrowser.Controls.SourceCodeEditor
 			{
 				var p = parent as Paragraph;
 				if (p != null) return p;
-				var element = parent as FrameworkContentElement;
-				parent = element != null ? element.Parent : null;
+				parent = (parent as FrameworkContentElement)?.Parent;
 			}
 
 			return null;
